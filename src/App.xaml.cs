@@ -1,6 +1,5 @@
 using DouyinWeb.Activation;
 using DouyinWeb.Contracts.Services;
-using DouyinWeb.Models;
 using DouyinWeb.Services;
 using DouyinWeb.ViewModels;
 using DouyinWeb.Views;

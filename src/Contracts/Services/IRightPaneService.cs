@@ -1,0 +1,5 @@
+namespace DouyinWeb.Contracts.Services;
+
+public interface IRightPaneService
+{
+}

@@ -1,0 +1,7 @@
+using DouyinWeb.Contracts.Services;
+
+namespace DouyinWeb.Services;
+
+public class RightPaneService : IRightPaneService
+{
+}

@@ -1,0 +1,7 @@
+using CommunityToolkit.Mvvm.ComponentModel;
+
+namespace DouyinWeb.ViewModels;
+
+public class MainViewModel : ObservableObject
+{
+}
