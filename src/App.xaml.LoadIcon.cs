@@ -10,7 +10,7 @@ using static PInvoke.User32;
 namespace DouyinWeb;
 
 /// <summary>
-/// Loaded 窗体图标的方法。
+/// 加载窗体图标的方法。
 /// </summary>
 partial class App
 {
