@@ -22,6 +22,6 @@ partial class App
         // 16 pixels.
         IntPtr hIcon = LoadImage(IntPtr.Zero, iconName, ImageType.IMAGE_ICON, 16, 16, LoadImageFlags.LR_LOADFROMFILE);
         // A wParam of 0 sets the small icon only.
-        _ = PInvoke.User32.SendMessage(hWnd, WindowMessage.WM_SETICON, (IntPtr)0, hIcon);
+        _ = SendMessage(hWnd, WindowMessage.WM_SETICON, IntPtr.Zero, hIcon);
     }
 }
