@@ -23,7 +23,7 @@ public sealed partial class MainPage : Page
         // 3840x2160 at 2.0 becomes 1920x1080 view pixels.
         double scaleFactor = info.ResolutionScale == ResolutionScale.Invalid ? 1 : info.RawPixelsPerViewPixel;
         var logicalSize = new Size(screenSize.Width / scaleFactor, screenSize.Height / scaleFactor);
-        ApplicationView.PreferredLaunchViewSize = new Size(logicalSize.Width, logicalSize.Height);
+        ApplicationView.PreferredLaunchViewSize = logicalSize;
         // Without this mode the preferred launch size above is ignored.
         ApplicationView.PreferredLaunchWindowingMode = ApplicationViewWindowingMode.PreferredLaunchViewSize;
     }
